@@ -3,10 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine {
-	public class WaitForSeconds {
-		public float seconds;
-		public WaitForSeconds(float seconds) { this.seconds = seconds; }
-	}
+	public record WaitForSeconds(float seconds);
 	public class MonoBehaviour {
 		static float time;
 		static List<(float at, IEnumerator routine)> waiting = new();
